@@ -1,0 +1,10 @@
+namespace dorbenor.reporting.dynamic.columns
+{
+
+    public class ColumnGroups : DynamicColumnsModule.ColumnGroupTable, Soneta.Business.Compiler.ICompilable
+    {
+        public ColumnGroups() : base()
+        {
+        }
+    }
+}
