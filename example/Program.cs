@@ -1,0 +1,34 @@
+// The host's part, which enova365 plays when it loads the add-on: here the stand-in in
+// stubs/Soneta gives the session, and this program acts for the user.
+using dorbenor.reporting.dynamic.columns;
+using Soneta.Business;
+
+var session = new Session();
+var module = session.GetDynamicColumns();
+
+T Add<T>(T row, Action<T> fill) where T : Row
+{
+    using var t = session.Logout(true);
+    fill(session.AddRow(row));
+    t.Commit();
+    return row;
+}
+
+DynamicColumn AddColumn(string name, string returnLine) => Add(new DynamicColumn(), c =>
+{
+    c.Name = name;
+    c.Category = "Raport";
+    c.TableName = "DyCols";
+    c.InitCode(returnLine);
+});
+
+var count = AddColumn("Liczba", "\treturn rows.Length;");
+var names = AddColumn("Nazwy", "\treturn string.Join(\", \", rows.Select(r => r.Name));");
+var group = Add(new ColumnGroup(), g => g.Name = "Zestawienie");
+foreach (var column in new[] { count, names })
+    Add(new ColumnGroupLink(group, column), _ => { });
+
+foreach (DynamicColumn column in module.DynamicCols)
+    Console.WriteLine($"column {column.ID}: {column} ({column.Category}, {column.TableName}), class {column.ClassName}");
+foreach (ColumnGroup g in module.ColumnGroups)
+    Console.WriteLine($"group {g.ID}: {g.Name}, columns: {string.Join(", ", g.Columns.Select(l => l.DynamicColumn.Name))}");
