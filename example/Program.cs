@@ -32,3 +32,8 @@ foreach (DynamicColumn column in module.DynamicCols)
     Console.WriteLine($"column {column.ID}: {column} ({column.Category}, {column.TableName}), class {column.ClassName}");
 foreach (ColumnGroup g in module.ColumnGroups)
     Console.WriteLine($"group {g.ID}: {g.Name}, columns: {string.Join(", ", g.Columns.Select(l => l.DynamicColumn.Name))}");
+
+// Each column's code, compiled at run time, over the rows of its table.
+var rows = module.DynamicCols.Cast<DynamicColumn>().ToArray();
+foreach (var column in rows)
+    Console.WriteLine($"{column.GetCaption("")} = {column.GetValue((object)rows)}");
