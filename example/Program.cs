@@ -37,3 +37,17 @@ foreach (ColumnGroup g in module.ColumnGroups)
 var rows = module.DynamicCols.Cast<DynamicColumn>().ToArray();
 foreach (var column in rows)
     Console.WriteLine($"{column.GetCaption("")} = {column.GetValue((object)rows)}");
+
+// A report: the add-on's service from the session, then the group's calculator row by row.
+var service = (IDynamicColumnsService)session.GetService(typeof(IDynamicColumnsService));
+Console.WriteLine($"service: columns {string.Join(", ", service.Columns.Select(c => c.Name))}; groups {string.Join(", ", service.Groups.Select(g => g.Name))}");
+using var calculator = service.GetCalculator("Zestawienie");
+calculator.BeforeGroup();
+foreach (var row in rows)
+{
+    calculator.BeforeRow();
+    foreach (var column in calculator.Columns)
+        Console.WriteLine($"{row.Name}: {calculator.GetCaption(column, "")} = {calculator.GetValue(column, new[] { row })}");
+    calculator.AfterRow();
+}
+calculator.AfterGroup();

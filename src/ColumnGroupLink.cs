@@ -93,7 +93,7 @@ public class ColumnGroupLink : DynamicColumnsModule.ColumnGroupLinkRow,
     #region Reflection
     internal System.Reflection.MethodInfo GetMethod(Type classType, string name)
     {
-        string methodName = name.Replace("%Name%", UniqueId);
+        string methodName = name.Replace("%Name%", CoreTools.MakeIdent(DynamicColumn.Name)).Replace("%Group%", CoreTools.MakeIdent(ColumnGroup.Name));
         var result = classType.GetMethod(methodName);
         if(result == null) throw new Exception("Method '" + methodName + "' not found");
         return result;
@@ -146,7 +146,7 @@ public class ColumnGroupLink : DynamicColumnsModule.ColumnGroupLinkRow,
                 "{\r\n" +
                 "\r\n" +
                 "\r\n" +
-                "\t\tprivate IDynamicColumn Column { get; set; }\r\n" +
+                "\t\tpublic IDynamicColumn Column { get; set; }\r\n" +
                 "\r\n" +
                 "\t\t" + CompilerTools.MarkCode((string)CaptionCode, false) + "\r\n" +
                 "\r\n" +

@@ -3,6 +3,8 @@ using System.Linq;
 using Soneta.Business;
 using Soneta.Tools;
 
+[assembly: Service(typeof(dorbenor.reporting.dynamic.columns.IDynamicColumnsService), typeof(dorbenor.reporting.dynamic.columns.DynamicColumnsService))]
+
 namespace dorbenor.reporting.dynamic.columns
 {
     class DynamicColumnsService : IDynamicColumnsService
