@@ -25,8 +25,15 @@ DynamicColumn AddColumn(string name, string returnLine) => Add(new DynamicColumn
 var count = AddColumn("Liczba", "\treturn rows.Length;");
 var names = AddColumn("Nazwy", "\treturn string.Join(\", \", rows.Select(r => r.Name));");
 var group = Add(new ColumnGroup(), g => g.Name = "Zestawienie");
-foreach (var column in new[] { count, names })
-    Add(new ColumnGroupLink(group, column), _ => { });
+
+// The group's columns view: Add asks for columns, the user picks both and accepts.
+var query = (QueryContextInformation)group.ColumnsView.RaiseAction(ActionEventArgs.Actions.Add).FocusedData;
+var context = Context.Empty.Clone(session);
+context[typeof(ColumnGroup)] = group;
+var pars = (ColumnGroup.DynamicGroupColumnsViewInfo.QueryColumnParams)query.CreateParams(context);
+Console.WriteLine($"offered: {string.Join(", ", ((View)pars.GetListColumns()).Cast<DynamicColumn>())}");
+pars.Columns = [count, names];
+query.Accept(pars);
 
 foreach (DynamicColumn column in module.DynamicCols)
     Console.WriteLine($"column {column.ID}: {column} ({column.Category}, {column.TableName}), class {column.ClassName}");

@@ -35,3 +35,55 @@ public class GroupTests
         Assert.Equal("Powiązanie kolumny", link.ToString());
     }
 }
+
+public class ColumnsViewTests
+{
+    private readonly Session session = new();
+    private readonly ColumnGroup group;
+    private readonly DynamicColumn first, second, third;
+
+    public ColumnsViewTests()
+    {
+        first = Rows.Column(session, "A");
+        second = Rows.Column(session, "B");
+        third = Rows.Column(session, "C");
+        Rows.Edit(session, Rows.Column(session, "Zablokowana"), c => c.Locked = true);
+        group = Rows.Group(session, "Zestawienie");
+    }
+
+    private (QueryContextInformation Query, ColumnGroup.DynamicGroupColumnsViewInfo.QueryColumnParams Params) Ask(ActionEventArgs.Actions action)
+    {
+        var args = group.ColumnsView.RaiseAction(action);
+        Assert.True(args.Cancel);
+        var query = Assert.IsAssignableFrom<QueryContextInformation>(args.FocusedData);
+        var context = Context.Empty.Clone(session);
+        context[typeof(ColumnGroup)] = group;
+        return (query, Assert.IsType<ColumnGroup.DynamicGroupColumnsViewInfo.QueryColumnParams>(query.CreateParams(context)));
+    }
+
+    [Fact]
+    public void AddAsksForUnlinkedColumnsAndLinksThem()
+    {
+        var (query, pars) = Ask(ActionEventArgs.Actions.Add);
+        Assert.Equal([first, second, third], ((View)pars.GetListColumns()).Cast<DynamicColumn>());
+        pars.Columns = [first, second];
+        Assert.Null(query.Accept(pars));
+        Assert.Equal([first, second], group.Columns.Select(l => l.DynamicColumn));
+
+        (query, pars) = Ask(ActionEventArgs.Actions.Edit);
+        Assert.Equal([third], ((View)pars.GetListColumns()).Cast<DynamicColumn>());
+        pars.Columns = [third];
+        var link = Assert.IsType<ColumnGroupLink>(query.Accept(pars));
+        Assert.Same(third, link.DynamicColumn);
+        Assert.Equal(group.Columns, group.ColumnsView.RaiseCreateView().Cast<ColumnGroupLink>());
+    }
+
+    [Fact]
+    public void AcceptWithNoColumnChosenIsRefused()
+    {
+        var (query, pars) = Ask(ActionEventArgs.Actions.Add);
+
+        Assert.Throws<RequiredException>(() => query.Accept(pars));
+        Assert.Empty(group.Columns);
+    }
+}
