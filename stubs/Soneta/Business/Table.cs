@@ -59,7 +59,7 @@ public abstract class Table : IEnumerable
 
     internal void Add(Row row)
     {
-        row.Attach(this, rows.Count == 0 ? 1 : rows.Max(r => r.ID) + 1);
+        row.Attach(this, rows.Count + 1);
         rows.Add(row);
         row.OnAdded();
     }
