@@ -109,11 +109,8 @@ public class DynamicColumn : DynamicColumnsModule.DynamicColumnRow, IDynamicColu
     {
         if (!string.IsNullOrWhiteSpace(TableName))
         {
-            Soneta.Business.App.TableInfo? tableInfo = (Soneta.Business.App.TableInfo)Soneta.Business.App.ApplicationInfo.GetTableInfo(TableName, false);
-            if (tableInfo == null)
-                throw new System.Exception($"Table {TableName} not found");
             System.Text.StringBuilder builder = new();
-            builder.AppendLine($"public Object {Soneta.Core.Tools.ReplaceAll(MethodNameGetValue, "%Name%", UniqueId)}({((Soneta.Business.App.SubRowInfo)tableInfo).RowType?.Name}[] rows)");
+            builder.AppendLine($"public Object {Soneta.Core.Tools.ReplaceAll(MethodNameGetValue, "%Name%", UniqueId)}({RowType.Name}[] rows)");
             builder.AppendLine("{");
             builder.AppendLine(returnValueLine ?? "\treturn String.Empty;");
             builder.AppendLine("}");
