@@ -78,19 +78,19 @@ public class DynamicColumn : DynamicColumnsModule.DynamicColumnRow, IDynamicColu
     {
         get 
         {
-            var repotedType = ((Soneta.Business.App.SubRowInfo)Soneta.Business.App.ApplicationInfo.GetTableInfo(TableName, false))?.RowType;
-            if (repotedType == null)
+            var rowType = ((Soneta.Business.App.SubRowInfo)Soneta.Business.App.ApplicationInfo.GetTableInfo(TableName, false))?.RowType;
+            if (rowType == null)
                 throw new System.Exception($"Table {TableName} not found");
-            return repotedType;
+            return rowType;
         }
     }
 
     internal void SetContext(object instance, Soneta.Business.Context ctx) {
-        System.Reflection.PropertyInfo? prop = instance.GetType().GetProperty("Column", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public);
-        prop?.SetValue(instance, this);
+        System.Reflection.PropertyInfo? columnProp = instance.GetType().GetProperty("Column", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public);
+        columnProp?.SetValue(instance, this);
 
-        System.Reflection.PropertyInfo? prop1 = instance.GetType().GetProperty("Context", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public);
-        prop1?.SetValue(instance, ctx);
+        System.Reflection.PropertyInfo? contextProp = instance.GetType().GetProperty("Context", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public);
+        contextProp?.SetValue(instance, ctx);
     }
 
     internal System.Reflection.MethodInfo GetMethod(System.Type classType, string name, string customId)
