@@ -32,21 +32,21 @@ internal class DynamicColumnCalculator : IColumnCalculator
         foreach (var link in group.Columns)
         {
             var column = Activator.CreateInstance(link.DynamicColumn.CompiledType);
-            var groupInstance = Activator.CreateInstance(link.CompiledType);
+            var linkInstance = Activator.CreateInstance(link.CompiledType);
             var columnItem = new ColumnCacheItem
             {
                 GetValueMethod = new ColumnCacheItem.MethodInfoItem
                 {
                     Instance = column,
-                    MethodInfo = link.DynamicColumn.GetMethod(link.DynamicColumn.CompiledType, "GetValue%Name%", link.ColumnGroup.Name)
+                    MethodInfo = link.DynamicColumn.GetMethod(link.DynamicColumn.CompiledType, DynamicColumn.MethodNameGetValue, link.ColumnGroup.Name)
                 },
                 GetCaptionMethod = link.CaptionCodeEnabled ? new ColumnCacheItem.MethodInfoItem
                 {
-                    MethodInfo = link.GetMethod(link.CompiledType, "GetCaption%Group%_%Name%"),
-                    Instance = groupInstance
+                    MethodInfo = link.GetMethod(link.CompiledType, ColumnGroupLink.MethodNameGetCaption),
+                    Instance = linkInstance
                 } : new ColumnCacheItem.MethodInfoItem
                 {
-                    MethodInfo = link.DynamicColumn.GetMethod(link.DynamicColumn.CompiledType, "GetCaption%Name%", link.ColumnGroup.Name),
+                    MethodInfo = link.DynamicColumn.GetMethod(link.DynamicColumn.CompiledType, DynamicColumn.MethodNameGetCaption, link.ColumnGroup.Name),
                     Instance = column
                 }
             };
@@ -59,25 +59,25 @@ internal class DynamicColumnCalculator : IColumnCalculator
         var groupItem = Activator.CreateInstance(group.CompiledType);
         BeforeRowMethod = new ColumnCacheItem.MethodInfoItem
         {
-            MethodInfo = group.GetMethod(group.CompiledType, "BeforeRow%Name%"),
+            MethodInfo = group.GetMethod(group.CompiledType, ColumnGroup.MethodNameBeforeRow),
             Instance = groupItem
         };
         
         AfterRowMethod = new ColumnCacheItem.MethodInfoItem
         {
-            MethodInfo = group.GetMethod(group.CompiledType, "AfterRow%Name%"),
+            MethodInfo = group.GetMethod(group.CompiledType, ColumnGroup.MethodNameAfterRow),
             Instance = groupItem
         };
         
         BeforeGroupMethod = new ColumnCacheItem.MethodInfoItem
         {
-            MethodInfo = group.GetMethod(group.CompiledType, "BeforeGroup%Name%"),
+            MethodInfo = group.GetMethod(group.CompiledType, ColumnGroup.MethodNameBeforeGroup),
             Instance = groupItem
         };
         
         AfterGroupMethod = new ColumnCacheItem.MethodInfoItem
         {
-            MethodInfo = group.GetMethod(group.CompiledType, "AfterGroup%Name%"),
+            MethodInfo = group.GetMethod(group.CompiledType, ColumnGroup.MethodNameAfterGroup),
             Instance = groupItem
         };
         
