@@ -210,7 +210,7 @@ public class ColumnGroup : DynamicColumnsModule.ColumnGroupRow,
         
         private void OnCreateView(object sender, CreateViewEventArgs args)
         {
-            args.View = (View) group.Columns.CreateView();
+            args.View = group.Columns.CreateView();
         }
         
         #region Nested type: QueryColumnParams
@@ -232,7 +232,7 @@ public class ColumnGroup : DynamicColumnsModule.ColumnGroupRow,
                 rowCondition &= new RowCondition.Not(new FieldCondition.In(nameof(DynamicColumn.ID),
                     group.Columns.Select(s => s.DynamicColumn.ID).Cast<object>().ToArray()));
 
-                return (DynamicColumnsModule.GetInstance(Session).DynamicCols.ByLocked[false][rowCondition])
+                return DynamicColumnsModule.GetInstance(Session).DynamicCols.ByLocked[false][rowCondition]
                     .CreateView();
             }
         }

@@ -22,7 +22,7 @@ namespace dorbenor.reporting.dynamic.columns
 
         public IEnumerable<IDynamicColumn> Get(string category, bool includeLocked = false)
         {
-            return DynamicColumnsModule.GetInstance(Session).DynamicCols.ByCategory[category].Where(col => (!col.Locked || includeLocked));
+            return DynamicColumnsModule.GetInstance(Session).DynamicCols.ByCategory[category].Where(col => !col.Locked || includeLocked);
         }
         public IDynamicColumn Get(string category, string name, bool includeLocked = false)
         {
@@ -32,10 +32,9 @@ namespace dorbenor.reporting.dynamic.columns
                 return null;
             }
 
-            if ((!row.Locked || includeLocked))
+            if (!row.Locked || includeLocked)
             {
-                IDynamicColumn column = row;
-                return column;
+                return row;
             }
 
             return null;
